@@ -55,8 +55,8 @@ namespace Message.Module.Port
         }
 
         /// <summary>
-        /// Enums are encoded as varints, so DataFormat.Default writes the same bytes here as
-        /// TwosComplement does in the other messages.
+        /// ErrorCode here is the Schema.Enums.ErrorCode message, not its Type enum, so
+        /// DataFormat.Default writes it length-delimited, as EnhanceArmor and EnhanceAccessory do.
         /// </summary>
         [ProtoMember(3, IsRequired=true, Name="Result", DataFormat=DataFormat.Default)]
         public ErrorCode Result

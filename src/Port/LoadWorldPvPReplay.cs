@@ -5,8 +5,8 @@ namespace Message.Module.Port
     using System;
 
     /// <summary>
-    /// This is the only contract in this group with no Result code, so success or failure cannot be
-    /// read from it.
+    /// Like ToggleFavorite and Transcendence, this contract has no Result code, so success or
+    /// failure cannot be read from it.
     /// </summary>
     [ProtoContract(Name="LoadWorldPvPReplay")]
     [System.Serializable]
