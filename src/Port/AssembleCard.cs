@@ -66,7 +66,7 @@ namespace Message.Module.Port
             }
         }
 
-        [ProtoMember(4, IsRequired=false, Name="Currency", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(4, IsRequired=false, Name="Currency", DataFormat=DataFormat.Default), DefaultValue(null)]
         public Schema.Data.Currency Currency
         {
             get
@@ -79,7 +79,7 @@ namespace Message.Module.Port
             }
         }
 
-        [ProtoMember(5, IsRequired=false, Name="Character", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(5, IsRequired=false, Name="Character", DataFormat=DataFormat.Default), DefaultValue(null)]
         public Schema.Data.Character Character
         {
             get

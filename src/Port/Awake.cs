@@ -83,7 +83,7 @@ namespace Message.Module.Port
         /// <summary>
         /// Optional. It stays null when the message omits it.
         /// </summary>
-        [ProtoMember(5, IsRequired=false, Name="Currency", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(5, IsRequired=false, Name="Currency", DataFormat=DataFormat.Default), DefaultValue(null)]
         public Schema.Data.Currency Currency
         {
             get

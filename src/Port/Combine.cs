@@ -64,7 +64,7 @@ namespace Message.Module.Port
             }
         }
 
-        [ProtoMember(4, IsRequired=false, Name="Currency", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(4, IsRequired=false, Name="Currency", DataFormat=DataFormat.Default), DefaultValue(null)]
         public Schema.Data.Currency Currency
         {
             get
@@ -80,7 +80,7 @@ namespace Message.Module.Port
         /// <summary>
         /// Optional nested message. When null, nothing is written.
         /// </summary>
-        [ProtoMember(5, IsRequired=false, Name="Character", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(5, IsRequired=false, Name="Character", DataFormat=DataFormat.Default), DefaultValue(null)]
         public Schema.Data.Character Character
         {
             get

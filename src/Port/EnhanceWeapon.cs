@@ -101,7 +101,7 @@ namespace Message.Module.Port
             }
         }
 
-        [ProtoMember(6, IsRequired=false, Name="Currency", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(6, IsRequired=false, Name="Currency", DataFormat=DataFormat.Default), DefaultValue(null)]
         public Schema.Data.Currency Currency
         {
             get

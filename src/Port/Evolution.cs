@@ -70,7 +70,7 @@ namespace Message.Module.Port
         /// <summary>
         /// Optional. When null, nothing is written.
         /// </summary>
-        [ProtoMember(4, IsRequired=false, Name="Currency", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(4, IsRequired=false, Name="Currency", DataFormat=DataFormat.Default), DefaultValue(null)]
         public Schema.Data.Currency Currency
         {
             get

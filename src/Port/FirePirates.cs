@@ -49,7 +49,7 @@ namespace Message.Module.Port
         /// Optional and null by default. Nothing is written when it is null, so readers must check
         /// for null before using it.
         /// </summary>
-        [ProtoMember(3, IsRequired=false, Name="Currency", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(3, IsRequired=false, Name="Currency", DataFormat=DataFormat.Default), DefaultValue(null)]
         public Schema.Data.Currency Currency
         {
             get

@@ -83,7 +83,7 @@ namespace Message.Module.Port
         /// <summary>
         /// Optional. When null, nothing is written.
         /// </summary>
-        [ProtoMember(5, IsRequired=false, Name="Currency", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(5, IsRequired=false, Name="Currency", DataFormat=DataFormat.Default), DefaultValue(null)]
         public Schema.Data.Currency Currency
         {
             get
