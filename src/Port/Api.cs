@@ -11,10 +11,6 @@ using Engine.Framework.Attributes;
 
 namespace Message.Module.Port
 {
-    #region Message Classes
-
-    #endregion
-
     #region APIs
 
     /// <summary>
